@@ -93,6 +93,7 @@ namespace Terrain_Project_Creation___Customization.Tests
 
                 name.Text = "Gating";
                 Assert.True(TickUntil(() => settings.Enabled && create.Enabled));
+
                 terrain.Checked = true;
                 Assert.True(TickUntil(() => pbl.Enabled));
                 terrain.Checked = false;
@@ -117,8 +118,9 @@ namespace Terrain_Project_Creation___Customization.Tests
                 Assert.Empty(Press(create));
 
                 String workPath = Path.Combine(armaworkPath, "Folders");
-                Assert.Contains("Folders.pew - Visitor Project File", File.ReadAllLines(Path.Combine(workPath, "Source", "Source Folder Example Filelist.txt")));
-                Assert.Equal(6, File.ReadAllLines(Path.Combine(workPath, "Source", "Source Folder Example Filelist.txt")).Length);
+                String[] source = File.ReadAllLines(Path.Combine(workPath, "Source", "Source Folder Example Filelist.txt"));
+                Assert.Equal(6, source.Length);
+                Assert.Equal("Folders.pew - Visitor Project File", source[3]);
                 Assert.Equal(new[] { "In this folder your Materials and RVMATS are placed" }, File.ReadAllLines(Path.Combine(workPath, "Data", "Data Folder Example Filelist.txt")));
                 Assert.Equal(new[] { "In this folder your custom objects are placed" }, File.ReadAllLines(Path.Combine(workPath, "Objects", "Objects Folder Example Filelist.txt")));
                 Assert.True(Directory.Exists(Path.Combine(workPath, "Objects", "Data")));

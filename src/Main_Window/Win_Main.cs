@@ -141,7 +141,7 @@ namespace Terrain_Project_Creation___Customization
                     sw.WriteLine("originY=" + originY + ";");
                     sw.WriteLine("minHeight=" + minHeight + ";");
                     sw.WriteLine("maxHeight=" + maxHeight + ";");
-                    sw.WriteLine("You also need to place your 16-bit grayscale png heightmap in here named " + PNGFilename);
+                    sw.WriteLine("//You also need to place your 16-bit grayscale png heightmap in here named " + PNGFilename);
                     sw.WriteLine("}");
                     sw.Close();
 

@@ -151,6 +151,7 @@ namespace Terrain_Project_Creation___Customization.Tests
                 String[] lines = File.ReadAllLines(Path.Combine(armaworkPath, "Terrain", "Source", "Terrain", "terrain.pbl"));
                 Assert.Equal(new[] { "class cfg", "{" }, new[] { lines[0], lines[1] });
                 Assert.Equal(written, new ArraySegment<String>(lines, 2, 6));
+                Assert.Equal(new[] { "//You also need to place your 16-bit grayscale png heightmap in here named height.png", "}" }, lines.Skip(8));
             }
         }
 

@@ -9,7 +9,7 @@ namespace Terrain_Project_Creation___Customization
     public partial class Main_Window : Form
     {
         String workPath;
-        String armaworkPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal).ToString() + "\\ArmAWork";
+        String armaworkPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\ArmAWork";
         String PNGFilename;
         String squareSize;
         String originX;
@@ -26,8 +26,8 @@ namespace Terrain_Project_Creation___Customization
         {
             try
             {
-                workPath = armaworkPath + "\\" + txtbox_pname_name.Text.ToString();
-                System.IO.Directory.CreateDirectory(armaworkPath + "\\" + txtbox_pname_name.Text.ToString());
+                workPath = armaworkPath + "\\" + txtbox_pname_name.Text;
+                System.IO.Directory.CreateDirectory(armaworkPath + "\\" + txtbox_pname_name.Text);
 
                 if (chkbox_psettings_createsourcefolder.Checked == true)
                 {
@@ -36,7 +36,7 @@ namespace Terrain_Project_Creation___Customization
                     sw.WriteLine("Sat_LCO.png - Your Satellite Image overlay");
                     sw.WriteLine("Mask_LCO.png - Your Surface Mask File");
                     sw.WriteLine("background.bmp - Your Background image for Visitor");
-                    sw.WriteLine(txtbox_pname_name.Text.ToString() + ".pew - Visitor Project File");
+                    sw.WriteLine(txtbox_pname_name.Text + ".pew - Visitor Project File");
                     sw.WriteLine("layers.cfg - Your Layers File that defines which color in the mask relaties to which material");
                     sw.WriteLine("mapLegend.png - Visitor uses this file to convert to its own readable format");
                     sw.Close();
@@ -82,7 +82,7 @@ namespace Terrain_Project_Creation___Customization
                     }
                     else
                     {
-                        PNGFilename = grpbox_psettings_pblsettings_txtbox_1.Text.ToString();
+                        PNGFilename = grpbox_psettings_pblsettings_txtbox_1.Text;
                     }
 
                     if (grpbox_psettings_pblsettings_txtbox_2.Text == "")
@@ -92,7 +92,7 @@ namespace Terrain_Project_Creation___Customization
                     }
                     else
                     {
-                        squareSize = grpbox_psettings_pblsettings_txtbox_2.Text.ToString();
+                        squareSize = grpbox_psettings_pblsettings_txtbox_2.Text;
                     }
 
                     if (grpbox_psettings_pblsettings_txtbox_3.Text == "")
@@ -102,7 +102,7 @@ namespace Terrain_Project_Creation___Customization
                     }
                     else
                     {
-                        originX = grpbox_psettings_pblsettings_txtbox_3.Text.ToString();
+                        originX = grpbox_psettings_pblsettings_txtbox_3.Text;
                     }
 
                     if (grpbox_psettings_pblsettings_txtbox_4.Text == "")
@@ -112,7 +112,7 @@ namespace Terrain_Project_Creation___Customization
                     }
                     else
                     {
-                        originY = grpbox_psettings_pblsettings_txtbox_4.Text.ToString();
+                        originY = grpbox_psettings_pblsettings_txtbox_4.Text;
                     }
 
                     if (grpbox_psettings_pblsettings_txtbox_5.Text == "")
@@ -122,7 +122,7 @@ namespace Terrain_Project_Creation___Customization
                     }
                     else
                     {
-                        minHeight = grpbox_psettings_pblsettings_txtbox_5.Text.ToString();
+                        minHeight = grpbox_psettings_pblsettings_txtbox_5.Text;
                     }
 
                     if (grpbox_psettings_pblsettings_txtbox_6.Text == "")
@@ -132,7 +132,7 @@ namespace Terrain_Project_Creation___Customization
                     }
                     else
                     {
-                        maxHeight = grpbox_psettings_pblsettings_txtbox_6.Text.ToString();
+                        maxHeight = grpbox_psettings_pblsettings_txtbox_6.Text;
                     }
                     
                     sw.WriteLine("PNGFilename=" + PNGFilename + ";");
